@@ -1,0 +1,7 @@
+namespace Quadaro
+{
+    internal static class Exclude
+    {
+        public static string Exclusive = "";
+    }
+}
