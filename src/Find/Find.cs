@@ -40,9 +40,11 @@ namespace Find
         private void Stop(object sender, EventArgs e)
         {
             // Abort throws in the worker wherever it happens to be; the empty catch covers Stop
-            // being pressed when no worker was ever started.
-            try { Worker.Abort(); }
+            // being pressed when no worker was ever started. The UI call the worker was waiting on
+            // is still queued, so it runs before Aborted is logged rather than overwrite it.
+            try { Worker.Abort(); Worker.Join(); }
             catch { }
+            Application.DoEvents();
             Quadaro.UI.EnableButton(ref BrowseButton, true);
             Quadaro.UI.EnableButton(ref CheckButton, true);
             Quadaro.UI.EnableButton(ref StopThread, false);

@@ -199,7 +199,8 @@ namespace Find.Tests
                 var Form = Open();
                 Control<TextBox>(Form, "ItemBox").Text = "SWOR";
                 Control<Button>(Form, "CheckButton").PerformClick();
-                Assert.True(Pump(() => Array.IndexOf(LogLines(Form), "Done") >= 0, 60));
+                // The worker logs Done, then frees the buttons and the item box last.
+                Assert.True(Pump(() => Array.IndexOf(LogLines(Form), "Done") >= 0 && !Control<TextBox>(Form, "ItemBox").ReadOnly, 60));
                 Assert.Equal(new[] { "Started", "Collecting item IDs in character files", "Collecting item IDs in warehouses files", "Writing find log", "Done" }, LogLines(Form));
                 Assert.Equal("2", Control<TextBox>(Form, "CharactersBox").Text);
                 Assert.Equal("1", Control<TextBox>(Form, "WarehousesBox").Text);
