@@ -4,22 +4,21 @@ namespace Quadaro
 {
     internal static class Progress
     {
-        public delegate void InvokeMaximumCallBack(ref ProgressBar Bar, int Value);
+        public delegate void InvokeProgressCallBack(ref ProgressBar Bar, int Value);
         public static void Maximum(ref ProgressBar Bar, int Value)
         {
             object[] Code = { Bar, Value };
-            Bar.Invoke(new InvokeMaximumCallBack(InvokeMaximum), Code);
+            Bar.Invoke(new InvokeProgressCallBack(InvokeMaximum), Code);
         }
         public static void InvokeMaximum(ref ProgressBar Bar, int Value)
         {
             Bar.Maximum = Value;
         }
 
-        public delegate void InvokeUpdateCallBack(ref ProgressBar Bar, int Value);
         public static void Update(ref ProgressBar Bar, int Value)
         {
             object[] Code = { Bar, Value };
-            Bar.Invoke(new InvokeUpdateCallBack(InvokeUpdate), Code);
+            Bar.Invoke(new InvokeProgressCallBack(InvokeUpdate), Code);
         }
         public static void InvokeUpdate(ref ProgressBar Bar, int Value)
         {

@@ -61,6 +61,19 @@ namespace Find.Tests
             return Folder;
         }
 
+        private static bool OnScreen()
+        {
+            return Xdotool("search --onlyvisible --name \"^Find items 1\\.0\\.1\"");
+        }
+
+        private static bool Xdotool(string Arguments)
+        {
+            var Run = Process.Start(new ProcessStartInfo("xdotool", Arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            Run.StandardOutput.ReadToEnd();
+            Run.WaitForExit();
+            return Run.ExitCode == 0;
+        }
+
         // Saves Server as Browse does, runs Test, then puts back what the registry held.
         private static void WithSavedServer(string Server, Action Test)
         {
@@ -101,19 +114,6 @@ namespace Find.Tests
                 .Invoke(Tray, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
             Assert.True(Pump(() => Form.WindowState == FormWindowState.Normal && OnScreen(), 5));
             Form.Close();
-        }
-
-        private static bool OnScreen()
-        {
-            return Xdotool("search --onlyvisible --name \"^Find items 1\\.0\\.1\"");
-        }
-
-        private static bool Xdotool(string Arguments)
-        {
-            var Run = Process.Start(new ProcessStartInfo("xdotool", Arguments) { UseShellExecute = false, RedirectStandardOutput = true });
-            Run.StandardOutput.ReadToEnd();
-            Run.WaitForExit();
-            return Run.ExitCode == 0;
         }
 
         [Fact]
