@@ -110,9 +110,8 @@ namespace Find
             Quadaro.Log.Update(ref LogBox, "Collecting item IDs in character files");
             string[] Files;
             string Content, Character;
-            // Reads ItemsBox directly from the worker thread; Work sets it to "0" first, so the
-            // item total starts from zero.
-            int Folder = 0, Count = 0, Items = int.Parse(ItemsBox.Text);
+            // Work sets ItemsBox to "0" first, so the item total starts from zero.
+            int Folder = 0, Count = 0, Items = int.Parse(Quadaro.UI.GetText(ref ItemsBox));
             // Folders are numbered 0 to 255; the total bars have a maximum of 256, so each folder
             // moves them one step.
             while (Folder < 256)
@@ -157,7 +156,7 @@ namespace Find
             string Content, Warehouse;
             // Starts from the total the character pass left in ItemsBox, so the items count keeps
             // growing across both passes.
-            int Folder = 0, Count = 0, Items = int.Parse(ItemsBox.Text);
+            int Folder = 0, Count = 0, Items = int.Parse(Quadaro.UI.GetText(ref ItemsBox));
             Folder = 0;
             while (Folder < 256)
             {

@@ -16,27 +16,29 @@ namespace Quadaro
             byte[] GByte = new byte[Length];
             int GRead = 0;
             int Read;
-            while ((Read = GFile.Read(GByte, GRead, GByte.Length - GRead)) > 0)
+            using (GFile)
             {
-                GRead += Read;
-                // When the buffer is full, one byte is probed to tell end of file from more data,
-                // and the buffer doubles only if more remains; for example a 5000-byte file grows
-                // 4000 to 8000.
-                if (GRead == GByte.Length)
+                while ((Read = GFile.Read(GByte, GRead, GByte.Length - GRead)) > 0)
                 {
-                    int NextByte = GFile.ReadByte();
-                    if (NextByte == -1)
+                    GRead += Read;
+                    // When the buffer is full, one byte is probed to tell end of file from more data,
+                    // and the buffer doubles only if more remains; for example a 5000-byte file grows
+                    // 4000 to 8000.
+                    if (GRead == GByte.Length)
                     {
-                        break;
+                        int NextByte = GFile.ReadByte();
+                        if (NextByte == -1)
+                        {
+                            break;
+                        }
+                        byte[] GNew = new byte[GByte.Length * 2];
+                        Array.Copy(GByte, GNew, GByte.Length);
+                        GNew[GRead] = (byte)NextByte;
+                        GByte = GNew;
+                        GRead++;
                     }
-                    byte[] GNew = new byte[GByte.Length * 2];
-                    Array.Copy(GByte, GNew, GByte.Length);
-                    GNew[GRead] = (byte)NextByte;
-                    GByte = GNew;
-                    GRead++;
                 }
             }
-            GFile.Close();
             byte[] Result = new byte[GRead];
             Array.Copy(GByte, Result, GRead);
             // Returns uppercase hex with no separators, two characters per byte, so a 3-byte file

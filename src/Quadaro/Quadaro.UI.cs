@@ -20,9 +20,8 @@ namespace Quadaro
         }
         public static void UpdateText(ref TextBox Box, string Text, bool Line)
         {
-            // Line mode appends to the current text instead of replacing it; the current text is
-            // read on the calling thread before the update is marshalled.
-            if (Line) { Text = Box.Text + Text + Environment.NewLine; }
+            // Line mode appends to the current text instead of replacing it.
+            if (Line) { Text = GetText(ref Box) + Text + Environment.NewLine; }
             UpdateText(ref Box, Text);
         }
         public static void UpdateText(ref TextBox Box, string Text, bool Line, bool Date)
