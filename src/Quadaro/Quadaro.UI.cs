@@ -86,9 +86,9 @@ namespace Quadaro
         public static void EnablePicker(ref DateTimePicker Picker, bool Enable)
         {
             object[] Code = { Picker, Enable };
-            Picker.Invoke(new InvokePickerCallBack(PickerButton), Code);
+            Picker.Invoke(new InvokePickerCallBack(InvokePicker), Code);
         }
-        public static void PickerButton(ref DateTimePicker Picker, bool Enable)
+        public static void InvokePicker(ref DateTimePicker Picker, bool Enable)
         {
             Picker.Enabled = Enable;
         }
