@@ -32,7 +32,7 @@ namespace Find
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Find));
             this.ConfigurationGroup = new System.Windows.Forms.GroupBox();
             this.ItemBox = new System.Windows.Forms.TextBox();
-            this.DateLabel = new System.Windows.Forms.Label();
+            this.ItemLabel = new System.Windows.Forms.Label();
             this.BrowseButton = new System.Windows.Forms.Button();
             this.PathBox = new System.Windows.Forms.TextBox();
             this.StopThread = new System.Windows.Forms.Button();
@@ -63,7 +63,7 @@ namespace Find
             this.ConfigurationGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.ConfigurationGroup.Controls.Add(this.ItemBox);
-            this.ConfigurationGroup.Controls.Add(this.DateLabel);
+            this.ConfigurationGroup.Controls.Add(this.ItemLabel);
             this.ConfigurationGroup.Controls.Add(this.BrowseButton);
             this.ConfigurationGroup.Controls.Add(this.PathBox);
             this.ConfigurationGroup.Location = new System.Drawing.Point(1, 1);
@@ -84,14 +84,14 @@ namespace Find
             this.ItemBox.TabIndex = 7;
             this.ItemBox.WordWrap = false;
             // 
-            // DateLabel
+            // ItemLabel
             // 
-            this.DateLabel.AutoSize = true;
-            this.DateLabel.Location = new System.Drawing.Point(3, 42);
-            this.DateLabel.Name = "DateLabel";
-            this.DateLabel.Size = new System.Drawing.Size(213, 13);
-            this.DateLabel.TabIndex = 6;
-            this.DateLabel.Text = "Item name (can be partial - case insensitive)";
+            this.ItemLabel.AutoSize = true;
+            this.ItemLabel.Location = new System.Drawing.Point(3, 42);
+            this.ItemLabel.Name = "ItemLabel";
+            this.ItemLabel.Size = new System.Drawing.Size(213, 13);
+            this.ItemLabel.TabIndex = 6;
+            this.ItemLabel.Text = "Item name (can be partial - case insensitive)";
             // 
             // BrowseButton
             // 
@@ -350,7 +350,7 @@ namespace Find
         private System.Windows.Forms.Label CharactersLabel;
         private System.Windows.Forms.TextBox CharactersBox;
         private System.Windows.Forms.Button StopThread;
-        private System.Windows.Forms.Label DateLabel;
+        private System.Windows.Forms.Label ItemLabel;
         private System.Windows.Forms.TextBox WarehousesBox;
         private System.Windows.Forms.Label WarehouseLabel;
         private System.Windows.Forms.Label ItemsLabel;
