@@ -7,8 +7,8 @@ namespace Quadaro
         public delegate void InvokeProgressCallBack(ref ProgressBar Bar, int Value);
         public static void Maximum(ref ProgressBar Bar, int Value)
         {
-            object[] Code = { Bar, Value };
-            Bar.Invoke(new InvokeProgressCallBack(InvokeMaximum), Code);
+            object[] Arguments = { Bar, Value };
+            Bar.Invoke(new InvokeProgressCallBack(InvokeMaximum), Arguments);
         }
         public static void InvokeMaximum(ref ProgressBar Bar, int Value)
         {
@@ -17,8 +17,8 @@ namespace Quadaro
 
         public static void Update(ref ProgressBar Bar, int Value)
         {
-            object[] Code = { Bar, Value };
-            Bar.Invoke(new InvokeProgressCallBack(InvokeUpdate), Code);
+            object[] Arguments = { Bar, Value };
+            Bar.Invoke(new InvokeProgressCallBack(InvokeUpdate), Arguments);
         }
         public static void InvokeUpdate(ref ProgressBar Bar, int Value)
         {

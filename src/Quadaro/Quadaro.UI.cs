@@ -13,10 +13,10 @@ namespace Quadaro
         public delegate void InvokeTextCallBack(ref TextBox Box, string Text);
         public static void UpdateText(ref TextBox Box, string Text)
         {
-            object[] Code = { Box, Text };
+            object[] Arguments = { Box, Text };
             // Invoke blocks until the UI thread runs the delegate, so each update waits on the UI;
             // it deadlocks if the UI thread is itself waiting for this worker.
-            Box.Invoke(new InvokeTextCallBack(InvokeText), Code);
+            Box.Invoke(new InvokeTextCallBack(InvokeText), Arguments);
         }
         public static void UpdateText(ref TextBox Box, string Text, bool Line)
         {
@@ -50,10 +50,10 @@ namespace Quadaro
         public delegate string InvokeGetTextCallBack(ref TextBox Box);
         public static string GetText(ref TextBox Box)
         {
-            object[] Code = { Box };
+            object[] Arguments = { Box };
             // Invoke returns object, so the result is converted back to string; the text is read
             // on the UI thread.
-            return Box.Invoke(new InvokeGetTextCallBack(InvokeGetText), Code).ToString();
+            return Box.Invoke(new InvokeGetTextCallBack(InvokeGetText), Arguments).ToString();
         }
         public static string InvokeGetText(ref TextBox Box)
         {
@@ -63,8 +63,8 @@ namespace Quadaro
         public delegate void InvokeROTextCallBack(ref TextBox Box, bool RO);
         public static void ROText(ref TextBox Box, bool RO)
         {
-            object[] Code = { Box, RO };
-            Box.Invoke(new InvokeROTextCallBack(InvokeROText), Code);
+            object[] Arguments = { Box, RO };
+            Box.Invoke(new InvokeROTextCallBack(InvokeROText), Arguments);
         }
         public static void InvokeROText(ref TextBox Box, bool RO)
         {
@@ -74,8 +74,8 @@ namespace Quadaro
         public delegate void InvokeButtonCallBack(ref Button Button, bool Enable);
         public static void EnableButton(ref Button Button, bool Enable)
         {
-            object[] Code = { Button, Enable };
-            Button.Invoke(new InvokeButtonCallBack(InvokeButton), Code);
+            object[] Arguments = { Button, Enable };
+            Button.Invoke(new InvokeButtonCallBack(InvokeButton), Arguments);
         }
         public static void InvokeButton(ref Button Button, bool Enable)
         {
@@ -85,8 +85,8 @@ namespace Quadaro
         public delegate void InvokePickerCallBack(ref DateTimePicker Picker, bool Enable);
         public static void EnablePicker(ref DateTimePicker Picker, bool Enable)
         {
-            object[] Code = { Picker, Enable };
-            Picker.Invoke(new InvokePickerCallBack(InvokePicker), Code);
+            object[] Arguments = { Picker, Enable };
+            Picker.Invoke(new InvokePickerCallBack(InvokePicker), Arguments);
         }
         public static void InvokePicker(ref DateTimePicker Picker, bool Enable)
         {
