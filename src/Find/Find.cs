@@ -157,7 +157,6 @@ namespace Find
             // Starts from the total the character pass left in ItemsBox, so the items count keeps
             // growing across both passes.
             int Folder = 0, Count = 0, Items = int.Parse(Quadaro.UI.GetText(ref ItemsBox));
-            Folder = 0;
             while (Folder < 256)
             {
                 if (Quadaro.Folder.Dataserver("warehouse", Folder))
